@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace Machine_ID_Reader
+{
+    public partial class App : Application
+    { 
+    }
+}
