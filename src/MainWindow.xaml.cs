@@ -21,7 +21,7 @@ namespace Machine_ID_Reader
             string p_id = "";
             foreach (ManagementObject mo in mbsList)
             {
-                p_id = mo["ProcessorId"].ToString();
+                p_id = mo["ProcessorId"]?.ToString() ?? "";
                 break;
 
             }
